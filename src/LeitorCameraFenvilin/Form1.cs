@@ -15,7 +15,6 @@ namespace LeitorCameraFenvilin
                 internal string codigoDesafio;
                 internal BoxTextBootstrapGray boxDesafio;
                 internal TextBox txtResposta;
-                internal ButtonBoxTextBootstrapGray btnAtivar;
 
                 internal ListaPontoMarcado pontos = new ListaPontoMarcado();
                 internal PictureBox pictureBox;
@@ -47,7 +46,7 @@ namespace LeitorCameraFenvilin
                         txtResposta.Size = new Size(440, 30);
                         this.Controls.Add(txtResposta);
 
-                        btnAtivar = new ButtonBoxTextBootstrapGray();
+                        var btnAtivar = new ButtonBoxTextBootstrapGray();
                         btnAtivar.Location = new Point(20, 120);
                         btnAtivar.Texto = "ATIVAR";
                         btnAtivar.Click += BtnAtivar_Click;

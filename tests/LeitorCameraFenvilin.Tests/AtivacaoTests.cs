@@ -1,11 +1,10 @@
-using System.Linq;
 using LeitorCameraFenvilin;
 using Microsoft.Win32;
 using Xunit;
 
 public class AtivacaoTests
 {
-        internal const string Chave = @"Software\LanroFen\LeitCam";
+        const string Chave = @"Software\LanroFen\LeitCam";
 
         [Fact]
         public void SemAtivacaoMostraODesafio()
@@ -14,7 +13,7 @@ public class AtivacaoTests
 
                 using (var form = new Form1())
                 {
-                        Assert.Contains(form.boxDesafio, form.Controls.Cast<System.Windows.Forms.Control>());
+                        Assert.True(form.Controls.Contains(form.boxDesafio));
                         Assert.Null(form.pictureBox);
                         Assert.Equal(8, form.boxDesafio.Texto.Length);
                         Assert.Equal(form.codigoDesafio, form.boxDesafio.Texto);
