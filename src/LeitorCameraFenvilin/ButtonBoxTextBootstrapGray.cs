@@ -121,7 +121,12 @@ namespace LeitorCameraFenvilin
 
                 void LbCliente_MouseLeave(object sender, EventArgs e)
                 {
-                        this.lbCliente.Font = new Font("Segoe MDL2 Assets", 15.75F);
+                        Font antiga = this.lbCliente.Font;
+                        Font novaFonte = new Font("Segoe MDL2 Assets", 15.75F);
+                        this.lbCliente.Font = novaFonte;
+                        // The label keeps its font when the new one is equal, so the one it
+                        // does not hold is freed.
+                        (this.lbCliente.Font == antiga ? novaFonte : antiga).Dispose();
                 }
 
                 void LbCliente_MouseHover(object sender, EventArgs e)
@@ -129,8 +134,10 @@ namespace LeitorCameraFenvilin
                         // Bold only when active, so an inactive button gives no hover feedback.
                         if (this.ativo)
                         {
-                                Font novaFonte = new Font(this.lbCliente.Font, FontStyle.Bold);
+                                Font antiga = this.lbCliente.Font;
+                                Font novaFonte = new Font(antiga, FontStyle.Bold);
                                 this.lbCliente.Font = novaFonte;
+                                (this.lbCliente.Font == antiga ? novaFonte : antiga).Dispose();
                         }
                 }
 
