@@ -35,7 +35,7 @@ namespace LeitorCameraFenvilin
             for (int h = 0; h != pontos.Count; h++)
             {
                 //CASO O USUARIO JA TENHA REALIZADO UM PONTO MACADO, ESSA AREA JA FOI DEFINIDA, ENTAO O USUARIO PODE SOMENTE CONFIRMAR SE O ROSTO DESTE PONTO ESTA CORRETO
-                if (pontos[h].DentroArea(new Point(_ponto.X, _ponto.Y)))
+                if (pontos[h].DentroArea(_ponto))
                 {
                     // The entry is replaced with a count one higher, and it keeps the original
                     // point, so repeat clicks never move the area.
@@ -48,7 +48,7 @@ namespace LeitorCameraFenvilin
             if (!existe)
             {
                 // Only a click outside every existing area starts a new mark, with a count of 1.
-                pontos.Add(new PontoMarcado(1, new Point(_ponto.X, _ponto.Y)));
+                pontos.Add(new PontoMarcado(1, _ponto));
             }
         }
 
@@ -60,7 +60,7 @@ namespace LeitorCameraFenvilin
             // when no area holds it.
             for (int h = 0; h != pontos.Count; h++)
             {
-                if (pontos[h].DentroArea(new Point(_ponto.X, _ponto.Y)))
+                if (pontos[h].DentroArea(_ponto))
                 {
                     pontos.RemoveAt(h);                    
                     existe = true;
