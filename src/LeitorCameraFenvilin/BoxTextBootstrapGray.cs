@@ -9,9 +9,9 @@ namespace LeitorCameraFenvilin
         /// </summary>
         public class BoxTextBootstrapGray : Panel
         {
-                PictureBox pictureBox6;
-                PictureBox pictureBox1;
-                PictureBox pictureBox7;
+                PictureBox pictureBoxEsquerda;
+                PictureBox pictureBoxCentro;
+                PictureBox pictureBoxDireita;
 
                 Label lbCliente;
 
@@ -42,42 +42,42 @@ namespace LeitorCameraFenvilin
                 public BoxTextBootstrapGray()
                 {
                         // ===== Left PictureBox =====
-                        pictureBox6 = new PictureBox
+                        pictureBoxEsquerda = new PictureBox
                         {
                                 BackColor = Color.Transparent,
                                 Image = Properties.Resources.inativo_input_left,
                                 Dock = DockStyle.Left,
-                                Name = "pictureBox6",
+                                Name = "pictureBoxEsquerda",
                                 Size = new Size(62, 40),
                                 TabIndex = 93,
                                 TabStop = false
                         };
-                        this.Controls.Add(pictureBox6);
+                        this.Controls.Add(pictureBoxEsquerda);
 
                         // ===== Center PictureBox =====
-                        pictureBox1 = new PictureBox
+                        pictureBoxCentro = new PictureBox
                         {
                                 Image = Properties.Resources.inativo_input_center1,
                                 Dock = DockStyle.Fill,
-                                Name = "pictureBox1",
+                                Name = "pictureBoxCentro",
                                 SizeMode = PictureBoxSizeMode.StretchImage,
                                 Size = new Size(373, 40),
                                 TabIndex = 76,
                                 TabStop = false
                         };
-                        this.Controls.Add(pictureBox1);
+                        this.Controls.Add(pictureBoxCentro);
 
                         // ===== Right PictureBox =====
-                        pictureBox7 = new PictureBox
+                        pictureBoxDireita = new PictureBox
                         {
                                 Image = Properties.Resources.inativo_input_rigth,
                                 Dock = DockStyle.Right,
-                                Name = "pictureBox7",
+                                Name = "pictureBoxDireita",
                                 Size = new Size(35, 40),
                                 TabIndex = 94,
                                 TabStop = false
                         };
-                        this.Controls.Add(pictureBox7);
+                        this.Controls.Add(pictureBoxDireita);
 
                         // ===== Centered Label =====
                         lbCliente = new Label
@@ -98,11 +98,11 @@ namespace LeitorCameraFenvilin
                         this.Controls.Add(lbCliente);
 
                         // Ensure correct stacking
-                        pictureBox6.SendToBack();
+                        pictureBoxEsquerda.SendToBack();
                         // Final order from the front is label, left cap, right cap, then the
                         // centre at the back, so both caps draw over the stretched centre image.
-                        pictureBox7.SendToBack();
-                        pictureBox1.SendToBack();
+                        pictureBoxDireita.SendToBack();
+                        pictureBoxCentro.SendToBack();
                         lbCliente.BringToFront();
 
                         // Limits the box to 500 wide and 40 tall.

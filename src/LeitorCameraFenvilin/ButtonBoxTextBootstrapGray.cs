@@ -10,9 +10,9 @@ namespace LeitorCameraFenvilin
         /// </summary>
         public class ButtonBoxTextBootstrapGray : Panel
         {
-                PictureBox pictureBox6;
-                PictureBox pictureBox1;
-                PictureBox pictureBox7;
+                PictureBox pictureBoxEsquerda;
+                PictureBox pictureBoxCentro;
+                PictureBox pictureBoxDireita;
 
                 Label lbCliente;
 
@@ -36,50 +36,50 @@ namespace LeitorCameraFenvilin
                         // The child positions below assume this 200-pixel default width.
                         this.Size = new Size(200, 40);
 
-                        //pictureBox6
-                        pictureBox6 = new PictureBox();
-                        pictureBox6.Image = Properties.Resources.button_bootstrap_inativo_left2;
-                        pictureBox6.Location = new Point(2, 1);
-                        pictureBox6.Name = "pictureBox6";
-                        pictureBox6.Size = new Size(10, 40);
-                        pictureBox6.TabIndex = 93;
-                        pictureBox6.TabStop = false;
-                        pictureBox6.Click += LbCliente_Click;
-                        pictureBox6.MouseHover += LbCliente_MouseHover;
-                        pictureBox6.MouseLeave += LbCliente_MouseLeave;
-                        this.Controls.Add(pictureBox6);
+                        //pictureBoxEsquerda
+                        pictureBoxEsquerda = new PictureBox();
+                        pictureBoxEsquerda.Image = Properties.Resources.button_bootstrap_inativo_left2;
+                        pictureBoxEsquerda.Location = new Point(2, 1);
+                        pictureBoxEsquerda.Name = "pictureBoxEsquerda";
+                        pictureBoxEsquerda.Size = new Size(10, 40);
+                        pictureBoxEsquerda.TabIndex = 93;
+                        pictureBoxEsquerda.TabStop = false;
+                        pictureBoxEsquerda.Click += LbCliente_Click;
+                        pictureBoxEsquerda.MouseHover += LbCliente_MouseHover;
+                        pictureBoxEsquerda.MouseLeave += LbCliente_MouseLeave;
+                        this.Controls.Add(pictureBoxEsquerda);
 
-                        //pictureBox1
-                        pictureBox1 = new PictureBox();
-                        pictureBox1.Image = Properties.Resources.button_bootstrap_inativo_center2;
+                        //pictureBoxCentro
+                        pictureBoxCentro = new PictureBox();
+                        pictureBoxCentro.Image = Properties.Resources.button_bootstrap_inativo_center2;
                         // Anchored left and right so it widens with the panel. Its Resize handler
                         // then moves the right cap to match.
-                        pictureBox1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-                        pictureBox1.Name = "pictureBox1";
-                        pictureBox1.Location = new Point(10, 1);
-                        pictureBox1.Size = new Size(190, 37);
-                        pictureBox1.TabIndex = 76;
-                        pictureBox1.TabStop = false;
-                        pictureBox1.Resize += PictureBox1_Resize;
-                        pictureBox1.Click += LbCliente_Click;
-                        pictureBox1.MouseHover += LbCliente_MouseHover;
-                        pictureBox1.MouseLeave += LbCliente_MouseLeave;
-                        this.Controls.Add(pictureBox1);
+                        pictureBoxCentro.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+                        pictureBoxCentro.Name = "pictureBoxCentro";
+                        pictureBoxCentro.Location = new Point(10, 1);
+                        pictureBoxCentro.Size = new Size(190, 37);
+                        pictureBoxCentro.TabIndex = 76;
+                        pictureBoxCentro.TabStop = false;
+                        pictureBoxCentro.Resize += PictureBoxCentro_Resize;
+                        pictureBoxCentro.Click += LbCliente_Click;
+                        pictureBoxCentro.MouseHover += LbCliente_MouseHover;
+                        pictureBoxCentro.MouseLeave += LbCliente_MouseLeave;
+                        this.Controls.Add(pictureBoxCentro);
 
-                        //pictureBox7
-                        pictureBox7 = new PictureBox();
-                        pictureBox7.Image = Properties.Resources.button_bootstrap_inativo_rigth1;
+                        //pictureBoxDireita
+                        pictureBoxDireita = new PictureBox();
+                        pictureBoxDireita.Image = Properties.Resources.button_bootstrap_inativo_rigth1;
                         // 190 is 200 minus the 10-pixel cap, so the cap sits flush with the right
                         // edge at the default width.
-                        pictureBox7.Location = new Point(190, 1);
-                        pictureBox7.Name = "pictureBox7";
-                        pictureBox7.Size = new Size(10, 37);
-                        pictureBox7.TabIndex = 94;
-                        pictureBox7.TabStop = false;
-                        pictureBox7.Click += LbCliente_Click;
-                        pictureBox7.MouseHover += LbCliente_MouseHover;
-                        pictureBox7.MouseLeave += LbCliente_MouseLeave;
-                        this.Controls.Add(pictureBox7);
+                        pictureBoxDireita.Location = new Point(190, 1);
+                        pictureBoxDireita.Name = "pictureBoxDireita";
+                        pictureBoxDireita.Size = new Size(10, 37);
+                        pictureBoxDireita.TabIndex = 94;
+                        pictureBoxDireita.TabStop = false;
+                        pictureBoxDireita.Click += LbCliente_Click;
+                        pictureBoxDireita.MouseHover += LbCliente_MouseHover;
+                        pictureBoxDireita.MouseLeave += LbCliente_MouseLeave;
+                        this.Controls.Add(pictureBoxDireita);
                         //
                         // lbCliente
                         //
@@ -103,12 +103,12 @@ namespace LeitorCameraFenvilin
                         lbCliente.MouseLeave += LbCliente_MouseLeave;
                         this.Controls.Add(lbCliente);
 
-                        // This order leaves pictureBox6 at the back, then the centre, then the
+                        // This order leaves the left cap at the back, then the centre, then the
                         // right cap, so the right cap draws over the end of the centre image. The
                         // label stays in front of all three.
-                        pictureBox7.SendToBack();
-                        pictureBox1.SendToBack();
-                        pictureBox6.SendToBack();
+                        pictureBoxDireita.SendToBack();
+                        pictureBoxCentro.SendToBack();
+                        pictureBoxEsquerda.SendToBack();
 
                         lbCliente.BringToFront();
 
@@ -148,11 +148,11 @@ namespace LeitorCameraFenvilin
                         this.OnClick(e);
                 }
 
-                private void PictureBox1_Resize(object sender, EventArgs e)
+                private void PictureBoxCentro_Resize(object sender, EventArgs e)
                 {
                         // Keeps the right cap over the last 10 pixels of the centre image. With
                         // the centre at 10 and 190 wide, the cap sits at 190.
-                        this.pictureBox7.Left = this.pictureBox1.Width + this.pictureBox1.Left - 10;
+                        this.pictureBoxDireita.Left = this.pictureBoxCentro.Width + this.pictureBoxCentro.Left - 10;
                 }
 
                 /// <summary>
@@ -164,16 +164,16 @@ namespace LeitorCameraFenvilin
                         if (ativo)
                         {
                                 this.lbCliente.BackColor = Color.FromArgb(32, 168, 216);
-                                this.pictureBox6.Image = Properties.Resources.button_bootstrap_left;
-                                this.pictureBox1.Image = Properties.Resources.button_bootstrap_center;
-                                this.pictureBox7.Image = Properties.Resources.button_bootstrap_rigth1;
+                                this.pictureBoxEsquerda.Image = Properties.Resources.button_bootstrap_left;
+                                this.pictureBoxCentro.Image = Properties.Resources.button_bootstrap_center;
+                                this.pictureBoxDireita.Image = Properties.Resources.button_bootstrap_rigth1;
                         }
                         else
                         {
                                 this.lbCliente.BackColor = Color.FromArgb(172, 181, 188);
-                                this.pictureBox6.Image = Properties.Resources.button_bootstrap_inativo_left2;
-                                this.pictureBox1.Image = Properties.Resources.button_bootstrap_inativo_center2;
-                                this.pictureBox7.Image = Properties.Resources.button_bootstrap_inativo_rigth1;
+                                this.pictureBoxEsquerda.Image = Properties.Resources.button_bootstrap_inativo_left2;
+                                this.pictureBoxCentro.Image = Properties.Resources.button_bootstrap_inativo_center2;
+                                this.pictureBoxDireita.Image = Properties.Resources.button_bootstrap_inativo_rigth1;
                         }
                 }
         }
