@@ -13,12 +13,12 @@ namespace LeitorCameraFenvilin
                 PictureBox pictureBoxCentro;
                 PictureBox pictureBoxDireita;
 
-                Label lbCliente;
+                Label lbTexto;
 
                 public string Texto
                 {
-                        get { return this.lbCliente.Text; }
-                        set { this.lbCliente.Text = value; }
+                        get { return this.lbTexto.Text; }
+                        set { this.lbTexto.Text = value; }
                 }
 
                 bool centerText = false;
@@ -31,10 +31,10 @@ namespace LeitorCameraFenvilin
                                 this.centerText = value;
                                 if (value)
                                 {
-                                        this.lbCliente.TextAlign = ContentAlignment.TopCenter;
+                                        this.lbTexto.TextAlign = ContentAlignment.TopCenter;
                                         return;
                                 }
-                                this.lbCliente.TextAlign = ContentAlignment.TopLeft;
+                                this.lbTexto.TextAlign = ContentAlignment.TopLeft;
                         }
 
                 }
@@ -80,12 +80,12 @@ namespace LeitorCameraFenvilin
                         this.Controls.Add(pictureBoxDireita);
 
                         // ===== Centered Label =====
-                        lbCliente = new Label
+                        lbTexto = new Label
                         {
                                 BackColor = Color.FromArgb(233, 239, 236),
                                 Font = new Font("Segoe MDL2 Assets", 15.75F),
                                 ForeColor = SystemColors.ControlDarkDark,
-                                Name = "lbCliente",
+                                Name = "lbTexto",
                                 TabIndex = 82,
                                 Location = new Point(10, 5),
                                 Size = new Size(this.Size.Width - 20, 30),
@@ -95,7 +95,7 @@ namespace LeitorCameraFenvilin
                         // The label is not docked. Its width is taken from the panel size at
                         // construction, which is 180 for the default 200-pixel panel, and then
                         // follows the panel through its anchors.
-                        this.Controls.Add(lbCliente);
+                        this.Controls.Add(lbTexto);
 
                         // Ensure correct stacking
                         pictureBoxEsquerda.SendToBack();
@@ -103,7 +103,7 @@ namespace LeitorCameraFenvilin
                         // centre at the back, so both caps draw over the stretched centre image.
                         pictureBoxDireita.SendToBack();
                         pictureBoxCentro.SendToBack();
-                        lbCliente.BringToFront();
+                        lbTexto.BringToFront();
 
                         // Limits the box to 500 wide and 40 tall.
                         this.MaximumSize = new Size(500, 40);

@@ -14,12 +14,12 @@ namespace LeitorCameraFenvilin
                 PictureBox pictureBoxCentro;
                 PictureBox pictureBoxDireita;
 
-                Label lbCliente;
+                Label lbTexto;
 
                 public string Texto
                 {
-                        get { return this.lbCliente.Text; }
-                        set { this.lbCliente.Text = value; }
+                        get { return this.lbTexto.Text; }
+                        set { this.lbTexto.Text = value; }
                 }
 
                 bool ativo = true;
@@ -44,9 +44,9 @@ namespace LeitorCameraFenvilin
                         pictureBoxEsquerda.Size = new Size(10, 40);
                         pictureBoxEsquerda.TabIndex = 93;
                         pictureBoxEsquerda.TabStop = false;
-                        pictureBoxEsquerda.Click += LbCliente_Click;
-                        pictureBoxEsquerda.MouseHover += LbCliente_MouseHover;
-                        pictureBoxEsquerda.MouseLeave += LbCliente_MouseLeave;
+                        pictureBoxEsquerda.Click += LbTexto_Click;
+                        pictureBoxEsquerda.MouseHover += LbTexto_MouseHover;
+                        pictureBoxEsquerda.MouseLeave += LbTexto_MouseLeave;
                         this.Controls.Add(pictureBoxEsquerda);
 
                         //pictureBoxCentro
@@ -61,9 +61,9 @@ namespace LeitorCameraFenvilin
                         pictureBoxCentro.TabIndex = 76;
                         pictureBoxCentro.TabStop = false;
                         pictureBoxCentro.Resize += PictureBoxCentro_Resize;
-                        pictureBoxCentro.Click += LbCliente_Click;
-                        pictureBoxCentro.MouseHover += LbCliente_MouseHover;
-                        pictureBoxCentro.MouseLeave += LbCliente_MouseLeave;
+                        pictureBoxCentro.Click += LbTexto_Click;
+                        pictureBoxCentro.MouseHover += LbTexto_MouseHover;
+                        pictureBoxCentro.MouseLeave += LbTexto_MouseLeave;
                         this.Controls.Add(pictureBoxCentro);
 
                         //pictureBoxDireita
@@ -76,32 +76,32 @@ namespace LeitorCameraFenvilin
                         pictureBoxDireita.Size = new Size(10, 37);
                         pictureBoxDireita.TabIndex = 94;
                         pictureBoxDireita.TabStop = false;
-                        pictureBoxDireita.Click += LbCliente_Click;
-                        pictureBoxDireita.MouseHover += LbCliente_MouseHover;
-                        pictureBoxDireita.MouseLeave += LbCliente_MouseLeave;
+                        pictureBoxDireita.Click += LbTexto_Click;
+                        pictureBoxDireita.MouseHover += LbTexto_MouseHover;
+                        pictureBoxDireita.MouseLeave += LbTexto_MouseLeave;
                         this.Controls.Add(pictureBoxDireita);
                         //
-                        // lbCliente
+                        // lbTexto
                         //
 
-                        lbCliente = new Label();
-                        lbCliente.BackColor = Color.FromArgb(172, 181, 188);
-                        lbCliente.Font = new Font("Segoe MDL2 Assets", 15.75F);
-                        lbCliente.ForeColor = Color.White;
-                        lbCliente.Name = "lbCliente";
-                        lbCliente.TabIndex = 82;
-                        lbCliente.Click += LbCliente_Click;
-                        lbCliente.TextAlign = ContentAlignment.TopCenter;
-                        lbCliente.Location = new Point(10, 5);
+                        lbTexto = new Label();
+                        lbTexto.BackColor = Color.FromArgb(172, 181, 188);
+                        lbTexto.Font = new Font("Segoe MDL2 Assets", 15.75F);
+                        lbTexto.ForeColor = Color.White;
+                        lbTexto.Name = "lbTexto";
+                        lbTexto.TabIndex = 82;
+                        lbTexto.Click += LbTexto_Click;
+                        lbTexto.TextAlign = ContentAlignment.TopCenter;
+                        lbTexto.Location = new Point(10, 5);
                         // At the default size this is 190 wide, the panel width minus the left
                         // cap.
-                        lbCliente.Size = new Size(this.Size.Width - 10, 30);
+                        lbTexto.Size = new Size(this.Size.Width - 10, 30);
 
-                        lbCliente.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-                        lbCliente.Text = "TEXTO DE EXEMPLO";
-                        lbCliente.MouseHover += LbCliente_MouseHover;
-                        lbCliente.MouseLeave += LbCliente_MouseLeave;
-                        this.Controls.Add(lbCliente);
+                        lbTexto.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+                        lbTexto.Text = "TEXTO DE EXEMPLO";
+                        lbTexto.MouseHover += LbTexto_MouseHover;
+                        lbTexto.MouseLeave += LbTexto_MouseLeave;
+                        this.Controls.Add(lbTexto);
 
                         // This order leaves the left cap at the back, then the centre, then the
                         // right cap, so the right cap draws over the end of the centre image. The
@@ -110,7 +110,7 @@ namespace LeitorCameraFenvilin
                         pictureBoxCentro.SendToBack();
                         pictureBoxEsquerda.SendToBack();
 
-                        lbCliente.BringToFront();
+                        lbTexto.BringToFront();
 
                         // Limits the button to 500 wide and 40 tall.
                         this.MaximumSize = new Size(500, 40);
@@ -119,29 +119,29 @@ namespace LeitorCameraFenvilin
                         AtivoInativo();
                 }
 
-                void LbCliente_MouseLeave(object sender, EventArgs e)
+                void LbTexto_MouseLeave(object sender, EventArgs e)
                 {
-                        Font antiga = this.lbCliente.Font;
+                        Font antiga = this.lbTexto.Font;
                         Font novaFonte = new Font("Segoe MDL2 Assets", 15.75F);
-                        this.lbCliente.Font = novaFonte;
+                        this.lbTexto.Font = novaFonte;
                         // The label keeps its font when the new one is equal, so the one it
                         // does not hold is freed.
-                        (this.lbCliente.Font == antiga ? novaFonte : antiga).Dispose();
+                        (this.lbTexto.Font == antiga ? novaFonte : antiga).Dispose();
                 }
 
-                void LbCliente_MouseHover(object sender, EventArgs e)
+                void LbTexto_MouseHover(object sender, EventArgs e)
                 {
                         // Bold only when active, so an inactive button gives no hover feedback.
                         if (this.ativo)
                         {
-                                Font antiga = this.lbCliente.Font;
+                                Font antiga = this.lbTexto.Font;
                                 Font novaFonte = new Font(antiga, FontStyle.Bold);
-                                this.lbCliente.Font = novaFonte;
-                                (this.lbCliente.Font == antiga ? novaFonte : antiga).Dispose();
+                                this.lbTexto.Font = novaFonte;
+                                (this.lbTexto.Font == antiga ? novaFonte : antiga).Dispose();
                         }
                 }
 
-                void LbCliente_Click(object sender, EventArgs e)
+                void LbTexto_Click(object sender, EventArgs e)
                 {
                         // Click is raised even when Ativo is false, so callers must check Ativo
                         // themselves.
@@ -163,14 +163,14 @@ namespace LeitorCameraFenvilin
                 {
                         if (ativo)
                         {
-                                this.lbCliente.BackColor = Color.FromArgb(32, 168, 216);
+                                this.lbTexto.BackColor = Color.FromArgb(32, 168, 216);
                                 this.pictureBoxEsquerda.Image = Properties.Resources.button_bootstrap_left;
                                 this.pictureBoxCentro.Image = Properties.Resources.button_bootstrap_center;
                                 this.pictureBoxDireita.Image = Properties.Resources.button_bootstrap_rigth1;
                         }
                         else
                         {
-                                this.lbCliente.BackColor = Color.FromArgb(172, 181, 188);
+                                this.lbTexto.BackColor = Color.FromArgb(172, 181, 188);
                                 this.pictureBoxEsquerda.Image = Properties.Resources.button_bootstrap_inativo_left2;
                                 this.pictureBoxCentro.Image = Properties.Resources.button_bootstrap_inativo_center2;
                                 this.pictureBoxDireita.Image = Properties.Resources.button_bootstrap_inativo_rigth1;
